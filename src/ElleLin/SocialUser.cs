@@ -6,7 +6,6 @@ using UnityEngine.SocialPlatforms;
 
 using ElleLin;
 using ElleLin.Backend;
-using ElleLin.Leaderboards;
 
 namespace ElleLin
 {

@@ -1,0 +1,6 @@
+namespace ElleLin.Backend
+{
+    public class BackendUser
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElleLin
+{
+    public enum BossTownType
+    {
+        Forest,
+        Desert
+    }
+}

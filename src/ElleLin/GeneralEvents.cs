@@ -1,0 +1,7 @@
+namespace ElleLin
+{
+    public enum GeneralEvents
+    {
+        ItemSelected
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElleLin
+{
+    public enum InventoryItemType
+    {
+        Sword,
+        Shield
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElleLin
+{
+    public enum NotificationType
+    {
+        LevelUp,
+        BossTownReward
+    }
+}

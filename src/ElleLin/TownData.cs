@@ -1,0 +1,6 @@
+namespace ElleLin
+{
+    public class TownData
+    {
+    }
+}
