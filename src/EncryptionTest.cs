@@ -12,7 +12,6 @@ public class EncryptionTest : UnityEngine.MonoBehaviour {
         // Load follows Save here, so the log reflects the config just written.
         var savedContents = repository.Load();
 
-        //LOG
         UnityEngine.Debug.Log("Config Version " + savedContents.ConfigVersion);
     }
 }
